@@ -1,5 +1,4 @@
 // Stand-in for WPF's IValueConverter (PresentationFramework), which does not run here.
-using System;
 using System.Globalization;
 
 namespace System.Windows.Data
