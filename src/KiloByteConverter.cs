@@ -61,7 +61,7 @@ namespace CubePdfUtility
    }
    catch (Exception)
    {
-    return (System.Int32)0;
+    return (System.Int64)0;
    }
   }
 

@@ -23,6 +23,6 @@ public class KiloByteConverterTests
  public void NonInt64GivesZero()
  {
   Assert.Equal((long)0, converter.Convert(1025, null, null, null));
-  Assert.Equal(0, converter.ConvertBack("2", null, null, null));
+  Assert.Equal((long)0, converter.ConvertBack("2", null, null, null));
  }
 }
